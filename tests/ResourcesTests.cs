@@ -29,7 +29,7 @@ public class ResourcesTests
     }
 
     [Fact]
-    public void EditLibraryReturnsDocumentedTextElseName()
+    public void EditLibraryReturnsDocumentedText()
     {
         Assert.Equal("Web Site", EditLibrary.LABEL__WEB);
         Assert.Equal(">> Add", EditLibrary.LABEL_ADD);
